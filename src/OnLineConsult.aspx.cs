@@ -33,10 +33,9 @@ public partial class OnLineConsult : System.Web.UI.Page
     }
     public void BindData()
     {
-        DataTable tblResult = Paging1.GetData();
-        // The filter is set after GetData, so it takes effect on the next fetch. Only used,
-        // replied consultations are listed.
+        // The filter is set before GetData, so only used, replied consultations are listed.
         Paging1.sqlWhere = "IsUse= '1' and IsReply='1' and   1=1";
+        DataTable tblResult = Paging1.GetData();
         Paging1.SetBtnPagingState();
         this.DataList1.DataSource = tblResult;
         DataList1.DataBind();

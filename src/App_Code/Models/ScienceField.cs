@@ -1,0 +1,8 @@
+namespace Models
+{
+    public class ScienceField
+    {
+        public string Title { get; set; }
+        public string Content { get; set; }
+    }
+}
