@@ -15,7 +15,7 @@ public partial class _Default : System.Web.UI.Page
 
     public DataTable GetNew(string type,int topNum)
     {
-        DataTable dt= H_newService.ProcSelH_news(type, 6);
+        DataTable dt= H_newService.ProcSelH_news(type, topNum);
         // Returns null rather than an empty table when no rows come back, so callers in the markup
         // have to allow for null.
         if (dt.Rows.Count != 0 && dt!=null)
