@@ -10,7 +10,7 @@
 <asp:DataList ID="DataList1" runat="server">
 <ItemTemplate>
 <a href="DoctorShow.aspx?Id=<%# Eval("Id") %>"><%# Eval("DName") %></a> <%# Eval("Title") %>
-<p><%# GetZ(Eval("Introduce").ToString(), 30) %></p>
+<p><%# CutString(Eval("Introduce").ToString(), 30) %></p>
 </ItemTemplate>
 </asp:DataList>
 <uc:Paging ID="Paging1" runat="server" TableName="Doctor" PageSize="5" sqlWhere="IsUse='1' and 1=1" />

@@ -114,13 +114,13 @@ public partial class DoctorList : System.Web.UI.Page
     /// Cuts str to num characters and adds "...". For example, "abcdef" with 4 gives "abcd...", and
     /// a string no longer than num is returned unchanged. A null str throws.
     /// </summary>
-    public string GetZ(string str,int num)
+    public string CutString(string str,int num)
     {
-        string Z = str;
-        if (Z.Length > num)
+        string result = str;
+        if (result.Length > num)
         {
-            Z = Z.Substring(0, num) + "...";
+            result = result.Substring(0, num) + "...";
         }
-        return Z;
+        return result;
     }
 }
